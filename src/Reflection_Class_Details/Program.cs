@@ -1,0 +1,39 @@
+using System;
+using System.Reflection;
+
+namespace @ref
+{
+    class Program
+    {
+    
+        static void Main(string[] args)
+        {
+            Assembly _assembly = Assembly.LoadFile(@"C:\c# training\reflections\ref_lib\ref_lib\bin\Debug\ref_lib.dll");
+            Type[] _type = _assembly.GetTypes();
+            foreach (var item in _type)    
+            {  
+
+                Console.WriteLine("Class name: "+item);
+                PropertyInfo[] pn = item.GetProperties();
+                foreach(PropertyInfo props in pn)
+                {
+                    Console.WriteLine("Property: "+props);
+                }
+                MethodInfo[] mi = item.GetMethods();
+                foreach (MethodInfo mi1 in mi)
+                {
+                    Console.WriteLine("Method: "+mi1);
+                    ParameterInfo[] pi = mi1.GetParameters();
+                    foreach (ParameterInfo pi1 in pi)
+                    {
+                        Console.WriteLine("Parameter: "+pi1);
+                    }
+                }
+                Console.WriteLine("**********************************************************************");
+            }
+            Console.Read();
+               
+
+        }
+    }
+}
