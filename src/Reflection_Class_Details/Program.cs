@@ -8,7 +8,7 @@ namespace @ref
     
         static void Main(string[] args)
         {
-            Assembly _assembly = Assembly.LoadFile(@"C:\c# training\reflections\ref_lib\ref_lib\bin\Debug\ref_lib.dll");
+            Assembly _assembly = Assembly.LoadFile(args.Length > 0 ? System.IO.Path.GetFullPath(args[0]) : @"C:\c# training\reflections\ref_lib\ref_lib\bin\Debug\ref_lib.dll");
             Type[] _type = _assembly.GetTypes();
             foreach (var item in _type)    
             {  
