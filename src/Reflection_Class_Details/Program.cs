@@ -9,15 +9,15 @@ namespace @ref
         static void Main(string[] args)
         {
             Assembly _assembly = Assembly.LoadFile(args.Length > 0 ? System.IO.Path.GetFullPath(args[0]) : @"C:\c# training\reflections\ref_lib\ref_lib\bin\Debug\ref_lib.dll");
-            Type[] _type = _assembly.GetTypes();
-            foreach (var item in _type)    
+            Type[] _types = _assembly.GetTypes();
+            foreach (var item in _types)    
             {  
 
                 Console.WriteLine("Class name: "+item);
-                PropertyInfo[] pn = item.GetProperties();
-                foreach(PropertyInfo props in pn)
+                PropertyInfo[] properties = item.GetProperties();
+                foreach(PropertyInfo property in properties)
                 {
-                    Console.WriteLine("Property: "+props);
+                    Console.WriteLine("Property: "+property);
                 }
                 MethodInfo[] mi = item.GetMethods();
                 foreach (MethodInfo mi1 in mi)
