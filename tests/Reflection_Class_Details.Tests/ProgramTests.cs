@@ -21,12 +21,12 @@ namespace @ref.Tests
             Console.SetIn(new StringReader(""));
             Assembly.Load("Reflection_Class_Details").EntryPoint
                 .Invoke(null, new object[] { new[] { typeof(Sample).Assembly.Location } });
-            var text = output.ToString();
-            Assert.Contains("Class name: ref.Tests.Sample", text);
-            Assert.Contains("Property: Int32 Size", text);
-            Assert.Contains("Method: Void Add(Int32, System.String)", text);
-            Assert.Contains("Parameter: Int32 first", text);
-            Assert.Contains("Parameter: System.String second", text);
+            var lines = output.ToString().Split(Environment.NewLine);
+            Assert.Contains("Class name: ref.Tests.Sample", lines);
+            Assert.Contains("Property: Int32 Size", lines);
+            Assert.Contains("Method: Void Add(Int32, System.String)", lines);
+            Assert.Contains("Parameter: Int32 first", lines);
+            Assert.Contains("Parameter: System.String second", lines);
         }
     }
 }
